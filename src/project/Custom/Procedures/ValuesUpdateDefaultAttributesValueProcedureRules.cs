@@ -176,22 +176,22 @@ Write(writer,");]]>\r\n\t</Source> \r\n</Part>\r\n\r\n");
 	}
 	private static Artech.Helper.PropertyTable CreatePropertiesTable()
 	{
-		Artech.Helper.PropertyTable m_PropertyBag = new Artech.Helper.PropertyTable();
+		Artech.Helper.PropertyTable myPropertyBag = new Artech.Helper.PropertyTable();
 		Artech.Helper.PropertySpec myProp;
 
 		myProp = new Artech.Helper.PropertySpec("Object", typeof(Artech.Architecture.Common.Objects.KBObject), "", "");
-		m_PropertyBag.Properties.Add(myProp);
+		myPropertyBag.Properties.Add(myProp);
 
 		myProp = new Artech.Helper.PropertySpec("Part", typeof(Artech.Architecture.Common.Objects.KBObjectPart), "", "");
-		m_PropertyBag.Properties.Add(myProp);
+		myPropertyBag.Properties.Add(myProp);
 
 		myProp = new Artech.Helper.PropertySpec("Instance", typeof(Artech.Packages.Patterns.Objects.PatternInstance), "", "");
-		m_PropertyBag.Properties.Add(myProp);
+		myPropertyBag.Properties.Add(myProp);
 
 		myProp = new Artech.Helper.PropertySpec("Element", typeof(Artech.Packages.Patterns.Objects.PatternInstanceElement), "", "");
-		m_PropertyBag.Properties.Add(myProp);
+		myPropertyBag.Properties.Add(myProp);
 
-		return m_PropertyBag;
+		return myPropertyBag;
 	}
 }
 }
